@@ -569,6 +569,10 @@ public class SceneLevelManager : MonoBehaviour {
 			Application.LoadLevel("Nuke");
 			
 		}
+		else if(CurrentScene==3)
+		{
+			Application.LoadLevel("Vertigo");
+		}
 	}
 
 
