@@ -31,7 +31,6 @@ namespace UnityEngine
 
     public class Component
     {
-        public GameObject gameObject;
     }
 
     public class Behaviour : Component
@@ -97,7 +96,6 @@ namespace UnityEngine
         public T AddComponent<T>() where T : Component, new()
         {
             T component = new T();
-            component.gameObject = this;
             components.Add(component);
             return component;
         }

@@ -23,6 +23,10 @@ public class SessionTests : GameTest
         Assert.True(Game.Hud.activeSelf);
         Run("wait 1.5");
         Assert.Equal("01:18", Game.TimerText.text);
+
+        // Levels 5 and 6 start on spawn point 1, all three coordinates of it.
+        Run("pref Levels0 5", "load Aztec");
+        Assert.Equal(Game.PlayerPositions[1].transform.position, Game.Player.transform.position);
     }
 
     [Fact]
