@@ -223,7 +223,7 @@ public class GameManager : MonoBehaviour
         {
             // Mode 1 win rule. It uses exact equality with killEnemy, so the counter has to land
             // on the target value. The latch keeps later frames from starting the coroutine again.
-            if (targetCounter == killEnemy && !islevelComplete)
+            if (targetCounter == killEnemy && !islevelComplete && !isGameOver)
             {
                 if (islevelComplete) { return; }
                 islevelComplete = true;
@@ -238,7 +238,7 @@ public class GameManager : MonoBehaviour
     /// </summary>
     public void LevelCompleteMode3()
     {
-        if (!islevelComplete && (targetCounter == 20) && !islevelComplete)
+        if (!islevelComplete && (targetCounter == 20) && !isGameOver)
         {
             if (islevelComplete) { return; }
             islevelComplete = true;
@@ -257,7 +257,7 @@ public class GameManager : MonoBehaviour
     {
         if ((PlayerHealth.hitPoints <= 1) || GameTime <= 0)
         {
-            if (!isGameOver)
+            if (!isGameOver && !islevelComplete)
             {
                 if (isGameOver) { return; }
                 isGameOver = true;
@@ -296,7 +296,7 @@ public class GameManager : MonoBehaviour
     /// </summary>
     public void GameOverMode3()
     {
-        if (PlayerHealth.hitPoints <= 1 && !isGameOver)
+        if (PlayerHealth.hitPoints <= 1 && !isGameOver && !islevelComplete)
         {
             if (isGameOver) { return; }
             isGameOver = true;

@@ -77,13 +77,13 @@ public class SceneLevelManager : MonoBehaviour {
 
 		if(CurrentScene==0)
 		{
-			Level_Slider1.value=PlayerPrefs.GetInt("Levels"+CurrentScene);
+			Level_Slider1.value=PlayerPrefs.GetInt("Levels"+CurrentScene)+1;
 			CurrentLevel=PlayerPrefs.GetInt("Levels"+CurrentScene);
 			Debug.Log(CurrentScene+"_curr"+PlayerPrefs.GetInt("Levels"+CurrentScene));
 		}
 		else if(CurrentScene==1)
 		{
-			Level_Slider2.value=PlayerPrefs.GetInt("Levels"+CurrentScene);
+			Level_Slider2.value=PlayerPrefs.GetInt("Levels"+CurrentScene)+1;
 			CurrentLevel=PlayerPrefs.GetInt("Levels"+CurrentScene);
 			// Maps 1 to 3 show the unlock banner once six or more levels are stored. Map 0 never
 			// shows it.
@@ -94,7 +94,7 @@ public class SceneLevelManager : MonoBehaviour {
 		}
 		else if(CurrentScene==2)
 		{
-			Level_Slider3.value=PlayerPrefs.GetInt("Levels"+CurrentScene);
+			Level_Slider3.value=PlayerPrefs.GetInt("Levels"+CurrentScene)+1;
 			CurrentLevel=PlayerPrefs.GetInt("Levels"+CurrentScene);
 			if(CurrentLevel>=6)
 			{
@@ -103,7 +103,7 @@ public class SceneLevelManager : MonoBehaviour {
 		}
 		else if(CurrentScene==3)
 		{
-			Level_Slider4.value=PlayerPrefs.GetInt("Levels"+CurrentScene);
+			Level_Slider4.value=PlayerPrefs.GetInt("Levels"+CurrentScene)+1;
 			CurrentLevel=PlayerPrefs.GetInt("Levels"+CurrentScene);
 			if(CurrentLevel>=6)
 			{
@@ -309,8 +309,8 @@ public class SceneLevelManager : MonoBehaviour {
 							ObjectivePanel.SetActive(true);
 							levelno=PlayerPrefs.GetInt("Levels"+CurrentScene)+1;
 							LevelNumberText.text=levelno.ToString();
-							// Slider 1 to 4 belong to maps 0 to 3. These branches set the 1-based
-							// level number, while Start sets the completed count.
+							// Slider 1 to 4 belong to maps 0 to 3 and show the 1-based level
+							// number, as in Start.
 							if(CurrentScene==0)
 							{
 								Level_Slider1.value=levelno;

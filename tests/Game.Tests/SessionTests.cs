@@ -42,6 +42,12 @@ public class SessionTests : GameTest
         string printed = Printed();
         Assert.Contains("Analytics: Complete Level_ 0 0", printed);
         Assert.Contains("Ad shown: Google interstitial", printed);
+
+        // The clock runs out while the win screen is on its way: no loss follows the win.
+        Session(1, 0);
+        Run("wait 44", "kill", "wait 4");
+        Assert.True(Game.LevelCompletePanel.activeSelf);
+        Assert.DoesNotContain("Analytics: Fail", Printed());
     }
 
     [Fact]
@@ -52,9 +58,13 @@ public class SessionTests : GameTest
         Assert.Equal("00:34", Game.TimerText.text);
         Run("wait 34.6");
         Assert.Equal("00:00", Game.TimerText.text);
-        Run("wait 3");
+        // A kill after the clock has run out wins nothing.
+        Run("kill", "wait 3");
         Assert.True(Game.GameOverPanelMode1.activeSelf);
-        Assert.Contains("Analytics: Fail Level_ 0 0", Printed());
+        Assert.False(Game.LevelCompletePanel.activeSelf);
+        string printed = Printed();
+        Assert.Contains("Analytics: Fail Level_ 0 0", printed);
+        Assert.DoesNotContain("Analytics: Complete", printed);
 
         Session(1, 0);
         Run("hit 98", "wait 3");
@@ -143,12 +153,22 @@ public class SessionTests : GameTest
         Run("kill", "wait 0.1");
         Assert.Equal(1, PlayerPrefs.GetInt("SceneLock_1"));
         Assert.False(Game.LevelCompletePanel.activeSelf);
-        Run("wait 3");
-        Assert.True(Game.LevelCompletePanel.activeSelf);
-
-        Session(3, 0);
+        // Dying on the way to the win screen loses nothing, and a death wins nothing after it.
         Run("hit 99", "wait 3");
+        Assert.True(Game.LevelCompletePanel.activeSelf);
+        Assert.DoesNotContain("Analytics: Fail", Printed());
+
+        Run("pref SceneLock_1 0");
+        Session(3, 0);
+        Run("hit 99", "wait 0.1");
+        for (int i = 0; i < 20; i++)
+        {
+            Run("kill");
+        }
+        Run("wait 3");
         Assert.True(Game.GameOverPanelMode1.activeSelf);
+        Assert.False(Game.LevelCompletePanel.activeSelf);
+        Assert.Equal(0, PlayerPrefs.GetInt("SceneLock_1"));
     }
 
     [Fact]
