@@ -96,7 +96,7 @@ public class GameManager : MonoBehaviour
             // Must run before the next three lines, because it fills in StngObjective and
             // killEnemy, which they display.
             Mode1LevelSetting();
-            StngObjectiveText.text = StngObjective.ToString();
+            StngObjectiveText.text = StngObjective;
             TargetCounterImageMode1.SetActive(true);
             totalEnimies.text = killEnemy.ToString();
         }
@@ -247,7 +247,7 @@ public class GameManager : MonoBehaviour
             // Example: with SceneNumber 2 this stores "SceneLock_3" = 1.
             int check = (PlayerPrefs.GetInt("SceneNumber")) + 1;
             PlayerPrefs.SetInt("SceneLock_" + check, 1);
-            Debug.Log(CurrentLevel + string.Empty);
+            Debug.Log(CurrentLevel);
         }
     }
     /// <summary>
@@ -701,7 +701,7 @@ public class GameManager : MonoBehaviour
             Debug.Log("Mode2_" + CurrentScene);
             // Before the first WaveTextString call, WaveObjective holds whatever value the field
             // was given in the scene.
-            WaveText.text = WaveObjective.ToString();
+            WaveText.text = WaveObjective;
             targetCounterText2.text = targetCounter.ToString();
             // Exact equality, so the wave advances only when EnemyCounter lands on MaxObject for
             // the current area.
@@ -718,7 +718,7 @@ public class GameManager : MonoBehaviour
         else if (CurrentScene == 1)
         {
             Debug.Log("Mode2_" + CurrentScene);
-            WaveText.text = WaveObjective.ToString();
+            WaveText.text = WaveObjective;
             targetCounterText2.text = targetCounter.ToString();
             if (EnemyCounter == MaxObject[areaIndex])
             {
@@ -731,7 +731,7 @@ public class GameManager : MonoBehaviour
         else if (CurrentScene == 2)
         {
             Debug.Log("Mode2_" + CurrentScene);
-            WaveText.text = WaveObjective.ToString();
+            WaveText.text = WaveObjective;
             targetCounterText2.text = targetCounter.ToString();
             if (EnemyCounter == MaxObject[areaIndex])
             {
@@ -744,7 +744,7 @@ public class GameManager : MonoBehaviour
         else if (CurrentScene == 3)
         {
             Debug.Log("Mode2_" + CurrentScene);
-            WaveText.text = WaveObjective.ToString();
+            WaveText.text = WaveObjective;
             targetCounterText2.text = targetCounter.ToString();
             if (EnemyCounter == MaxObject[areaIndex])
             {
@@ -839,14 +839,14 @@ public class GameManager : MonoBehaviour
             StartCoroutine(DelayInWaveTextActive());
             // Fills WaveText at once from the current WaveObjective. The banner coroutine sets the
             // wave label when it runs.
-            WaveText.text = WaveObjective.ToString();
+            WaveText.text = WaveObjective;
             StartCoroutine(DelayInObjects());
         }
         else if (CurrentScene == 1)
         {
             Debug.Log("Mode2_2");
             StartCoroutine(DelayInWaveTextActive());
-            WaveText.text = WaveObjective.ToString();
+            WaveText.text = WaveObjective;
             StartCoroutine(DelayInObjects());
         }
 
@@ -854,7 +854,7 @@ public class GameManager : MonoBehaviour
         {
             Debug.Log("Mode2_3");
             StartCoroutine(DelayInWaveTextActive());
-            WaveText.text = WaveObjective.ToString();
+            WaveText.text = WaveObjective;
             StartCoroutine(DelayInObjects());
         }
 
@@ -862,7 +862,7 @@ public class GameManager : MonoBehaviour
         {
             Debug.Log("Mode2_4");
             StartCoroutine(DelayInWaveTextActive());
-            WaveText.text = WaveObjective.ToString();
+            WaveText.text = WaveObjective;
             StartCoroutine(DelayInObjects());
         }
     }

@@ -630,8 +630,7 @@ public class SceneLevelManager : MonoBehaviour {
 				StngObjective=("Enemy Soldiers forcefully occupied a City, Your Mission is to take city back from Enimies, Now Go and Complete Your Mission");
 			}
 		}
-		// StngObjective must already hold a string before the first call here.
-		ObjectiveText.text=StngObjective.ToString();
+		ObjectiveText.text=StngObjective;
 	}
 
 	/// <summary>
@@ -718,7 +717,7 @@ public class SceneLevelManager : MonoBehaviour {
 				
 			}
 
-			ObjectiveText.text=StngObjective.ToString();
+			ObjectiveText.text=StngObjective;
 		}
 
 		if(CurrentScene == 1)
@@ -807,7 +806,7 @@ public class SceneLevelManager : MonoBehaviour {
 				StngObjective=("Enemy Soldiers forcly occupied a City, Your Mission is to take city back from Enimies, Now Go and Complete Your Mission");
 			}
 			
-			ObjectiveText.text=StngObjective.ToString();
+			ObjectiveText.text=StngObjective;
 		}
 
 		if(CurrentScene == 2)
@@ -896,7 +895,7 @@ public class SceneLevelManager : MonoBehaviour {
 				StngObjective=("Enemy Soldiers forcly occupied a City, Your Mission is to take city back from Enimies, Now Go and Complete Your Mission");
 			}
 			
-			ObjectiveText.text=StngObjective.ToString();
+			ObjectiveText.text=StngObjective;
 		}
 		if(CurrentScene == 3)
 		{
@@ -976,7 +975,7 @@ public class SceneLevelManager : MonoBehaviour {
 				
 			}
 			
-			ObjectiveText.text=StngObjective.ToString();
+			ObjectiveText.text=StngObjective;
 		}
 	}
 }
