@@ -245,8 +245,7 @@ public class GameManager : MonoBehaviour
             StartCoroutine(DelayInMissionComplete());
 
             // Example: with SceneNumber 2 this stores "SceneLock_3" = 1.
-            int check = (PlayerPrefs.GetInt("SceneNumber")) + 1;
-            PlayerPrefs.SetInt("SceneLock_" + check, 1);
+            PlayerPrefs.SetInt("SceneLock_" + (PlayerPrefs.GetInt("SceneNumber") + 1), 1);
             Debug.Log(CurrentLevel);
         }
     }
@@ -630,8 +629,7 @@ public class GameManager : MonoBehaviour
             // same key.
             if (PlayerPrefs.GetInt("Levels" + CurrentScene) >= 6)
             {
-                int check = (PlayerPrefs.GetInt("SceneNumber")) + 1;
-                PlayerPrefs.SetInt("SceneLock_" + check, 1);
+                PlayerPrefs.SetInt("SceneLock_" + (PlayerPrefs.GetInt("SceneNumber") + 1), 1);
             }
             Application.LoadLevel("SceneSelection");
         }
